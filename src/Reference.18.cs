@@ -1,8 +1,6 @@
 namespace EmailSenderController.ws {
     using System.Diagnostics;
-    using System.Web.Services;
     using System.ComponentModel;
-    using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
     using System.ServiceModel;

@@ -75,6 +75,23 @@ namespace EmailSenderController.ws {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CustomerSearchSaleAdvanceResponse", WrapperNamespace="http://tempuri.org/calritroservices/wsMain", IsWrapped=true)]
+    public partial class CustomerSearchSaleAdvance1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/calritroservices/wsMain", Order=0)]
+        public System.Data.DataSet CustomerSearchSaleAdvanceResult;
+        
+        public CustomerSearchSaleAdvance1() {
+        }
+        
+        public CustomerSearchSaleAdvance1(System.Data.DataSet CustomerSearchSaleAdvanceResult) {
+            this.CustomerSearchSaleAdvanceResult = CustomerSearchSaleAdvanceResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="CustomerSearchSaleForID", WrapperNamespace="http://tempuri.org/calritroservices/wsMain", IsWrapped=true)]
     public partial class CustomerSearchSaleForIDRequest {
         
@@ -140,6 +157,23 @@ namespace EmailSenderController.ws {
             this.CustomerID = CustomerID;
             this.bCheckCreditTerms = bCheckCreditTerms;
             this.strDealerCode = strDealerCode;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CustomerSearchSaleForIDWithCreditTermsResponse", WrapperNamespace="http://tempuri.org/calritroservices/wsMain", IsWrapped=true)]
+    public partial class CustomerSearchSaleForIDWithCreditTerms1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/calritroservices/wsMain", Order=0)]
+        public System.Data.DataSet CustomerSearchSaleForIDWithCreditTermsResult;
+        
+        public CustomerSearchSaleForIDWithCreditTerms1() {
+        }
+        
+        public CustomerSearchSaleForIDWithCreditTerms1(System.Data.DataSet CustomerSearchSaleForIDWithCreditTermsResult) {
+            this.CustomerSearchSaleForIDWithCreditTermsResult = CustomerSearchSaleForIDWithCreditTermsResult;
         }
     }
     
@@ -249,6 +283,23 @@ namespace EmailSenderController.ws {
             this.cCalritroAuthentication = cCalritroAuthentication;
             this.CustomerID = CustomerID;
             this.strDealerCode = strDealerCode;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CustomerListAllResponse", WrapperNamespace="http://tempuri.org/calritroservices/wsMain", IsWrapped=true)]
+    public partial class CustomerListAllResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/calritroservices/wsMain", Order=0)]
+        public System.Data.DataSet CustomerListAllResult;
+        
+        public CustomerListAllResponse() {
+        }
+        
+        public CustomerListAllResponse(System.Data.DataSet CustomerListAllResult) {
+            this.CustomerListAllResult = CustomerListAllResult;
         }
     }
     

@@ -2,6 +2,11 @@ namespace EmailSenderController.ws {
     
     
     public partial class wsMainSoapClient : System.ServiceModel.ClientBase<EmailSenderController.ws.wsMainSoap>, EmailSenderController.ws.wsMainSoap {
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        EmailSenderController.ws.SaleOrderSearchChannelByteWithNoteResponse EmailSenderController.ws.wsMainSoap.SaleOrderSearchChannelByteWithNote(EmailSenderController.ws.SaleOrderSearchChannelByteWithNoteRequest request) {
+            return base.Channel.SaleOrderSearchChannelByteWithNote(request);
+        }
+        
         /// <summary>
         /// Flattened synchronous wrapper. It packs the arguments into a request message, sends it
         /// through the explicit interface member, and unwraps the byte array from the response. The

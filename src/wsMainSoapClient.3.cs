@@ -1,8 +1,6 @@
 namespace EmailSenderController.ws {
     using System;
-    using System.Web.Services;
     using System.ComponentModel;
-    using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.Data;
     using System.ServiceModel;

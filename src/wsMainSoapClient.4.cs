@@ -9,6 +9,11 @@ namespace EmailSenderController.ws {
     // </auto-generated>
     //------------------------------------------------------------------------------
     public partial class wsMainSoapClient : System.ServiceModel.ClientBase<EmailSenderController.ws.wsMainSoap>, EmailSenderController.ws.wsMainSoap {
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<EmailSenderController.ws.CustomerListResponse> EmailSenderController.ws.wsMainSoap.CustomerListAsync(EmailSenderController.ws.CustomerListRequest request) {
+            return base.Channel.CustomerListAsync(request);
+        }
+        
         public System.Threading.Tasks.Task<EmailSenderController.ws.CustomerListResponse> CustomerListAsync(EmailSenderController.ws.cCalritroAuthentication cCalritroAuthentication, int iID, string strDealerCode) {
             EmailSenderController.ws.CustomerListRequest inValue = new EmailSenderController.ws.CustomerListRequest();
             inValue.cCalritroAuthentication = cCalritroAuthentication;

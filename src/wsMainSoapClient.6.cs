@@ -10,9 +10,12 @@ namespace EmailSenderController.ws {
     using System.Xml.Schema;
     
     
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class wsMainSoapClient : System.ServiceModel.ClientBase<wsMainSoap>, wsMainSoap {
+        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<ProductSearchChannelForNetDelaersResponse> wsMainSoap.ProductSearchChannelForNetDelaersAsync(ProductSearchChannelForNetDelaersRequest request) {
+            return base.Channel.ProductSearchChannelForNetDelaersAsync(request);
+        }
+        
         public System.Threading.Tasks.Task<ProductSearchChannelForNetDelaersResponse> ProductSearchChannelForNetDelaersAsync(string sName, string sProductCode, string sManufacturer, int iSupplierID, string sAccCode, int bActive, int iProductClassID, int iProductCategoryID, string sBarcode, string sDescription, int iDepartmentID, string sAttribute, int iCountryID, int iSiteID, int iProductHandsetID, int iProductTariffID, int SearchType, int ChannelID, int StockSiteID, int ConnectionDuration, int ManufacturerID, int NetworkID, int ServiceProviderID, int ProductID, int PriceTypeID, int ConnectionDefinitionID, bool IsSharerTariff, int TariffType, int CustomerID, string TrackableNumber, int BusinessTypeID, System.DateTime SaleDate, bool IsPurchasedByCustomer, System.DateTime DateFrom, System.DateTime DateTo, int PurchasedCustomerID, string DealerCode) {
             ProductSearchChannelForNetDelaersRequest inValue = new ProductSearchChannelForNetDelaersRequest();
             inValue.sName = sName;

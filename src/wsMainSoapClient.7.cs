@@ -20,6 +20,11 @@ namespace EmailSenderController.ws {
             return retVal.EmployeeListResult;
         }
         
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        EmailSenderController.ws.EmployeeListResponse EmailSenderController.ws.wsMainSoap.EmployeeList(EmailSenderController.ws.EmployeeListRequest request) {
+            return base.Channel.EmployeeList(request);
+        }
+        
         /// <summary>
         /// Explicit interface implementations like this one carry whole message-contract objects.
         /// EditorBrowsable Advanced hides them from ordinary IntelliSense. The public overload

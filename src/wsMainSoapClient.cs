@@ -3,6 +3,11 @@ namespace EmailSenderController.ws {
     
     
     public partial class wsMainSoapClient : System.ServiceModel.ClientBase<wsMainSoap>, wsMainSoap {
+        
+        public wsMainSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         ConnectionPendingConnectionSearchForManagerResponse wsMainSoap.ConnectionPendingConnectionSearchForManager(ConnectionPendingConnectionSearchForManagerRequest request) {
