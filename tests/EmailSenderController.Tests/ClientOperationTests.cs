@@ -19,16 +19,20 @@ namespace EmailSenderController.Tests {
             this.standIn = standIn;
         }
 
+        /// <summary>Every public operation, and the contract's operations that only the explicit members implement.</summary>
         public static IEnumerable<object[]> Operations() {
-            return typeof(wsMainSoapClient).GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
-                .Where(m => !m.IsSpecialName)
-                .Select(m => new object[] { m.ToString() });
+            MethodInfo[] operations = typeof(wsMainSoapClient).GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                .Where(m => !m.IsSpecialName).ToArray();
+            return operations.Select(m => new object[] { m.ToString() })
+                .Concat(typeof(wsMainSoap).GetMethods().Where(m => operations.All(o => o.Name != m.Name)).Select(m => new object[] { "wsMainSoap " + m }));
         }
 
         [Theory]
         [MemberData(nameof(Operations))]
         public async Task Operation_SendsEveryArgumentAndReturnsTheServiceAnswer(string signature) {
-            MethodInfo method = typeof(wsMainSoapClient).GetMethods().Single(m => m.ToString() == signature);
+            MethodInfo method = signature.StartsWith("wsMainSoap ")
+                ? typeof(wsMainSoap).GetMethods().Single(m => "wsMainSoap " + m == signature)
+                : typeof(wsMainSoapClient).GetMethods().Single(m => m.ToString() == signature);
             ParameterInfo[] parameters = method.GetParameters();
             object[] arguments = new object[parameters.Length];
             List<KeyValuePair<string, object>> sent = new List<KeyValuePair<string, object>>();
